@@ -1,0 +1,28 @@
+using System;
+
+namespace CompressorData.Remote
+{
+	/// <summary>
+	/// Not inherited, so every derived panel must declare its own attribute.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class RemoteCommunicationConfig : Attribute
+	{
+		public RemoteCommunicationConfig(string connectionTypeName)
+		{
+			ConnectionTypeName = connectionTypeName;
+		}
+
+		public string ConnectionTypeName { get; private set; }
+
+		public string NameKey { get; set; }
+
+		public string DescrptionKey { get; set; }
+
+		/// <summary>
+		/// Names of panel properties that are set from outside the panel, such as TcpPort and
+		/// IPAddress.
+		/// </summary>
+		public string[] ExternalProperties { get; set; }
+	}
+}
