@@ -1,5 +1,5 @@
 // One short example a library: run with `mono examples/bin/Debug/net48/Examples.exe [section ...]`;
-// with no section every one that needs no stand-in runs.
+// with no section every one runs. The sections from modbus on talk to the stand-ins (stubs/start).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,6 +17,7 @@ namespace Examples
             { "logging", LoggingSetup },
             { "csv", Csv },
             { "units", Units },
+            { "modbus", Modbus },
         };
 
         public static int Main(string[] args)

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Globalization;
 using System.IO.Ports;
 using System.Xml.Serialization;
 
@@ -118,6 +119,16 @@ namespace Communication.Modbus
             get { return dataBits; }
             set { dataBits = value; }
         }
+
+        /// <summary>
+        /// Formats the settings with the text stored under FORMAT_TOSTRING.
+        /// </summary>
+        public override string ToString()
+        {
+            string format = new System.Resources.ResourceManager("Communication.Modbus.Resources", typeof(ModbusClient).Assembly)
+                .GetString(FORMAT_TOSTRING, CultureInfo.CurrentUICulture);
+            return string.Format(format, SlaveAddress, SerialPort, BaudRate, Parity, StopBits, DataBits);
+        }
     }
 
     /// <summary>
@@ -141,6 +152,14 @@ namespace Communication.Modbus
             // The setter takes only a ModbusClient, but Add and the base indexer still accept any
             // object.
             set { base[index] = value; }
+        }
+
+        /// <summary>
+        /// Adds a client; XmlSerializer reads the item type from this method.
+        /// </summary>
+        public int Add(ModbusClient client)
+        {
+            return base.Add(client);
         }
     }
 }

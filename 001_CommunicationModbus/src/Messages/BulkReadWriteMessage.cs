@@ -1,3 +1,5 @@
+using System;
+using Communication.Modbus.ModbusException;
 using System.Linq;
 
 namespace Communication.Modbus.Messages
@@ -23,6 +25,71 @@ namespace Communication.Modbus.Messages
         private ushort[] _data;
         private ModbusConnectionBase _client;
         private ModbusFunction _functionCode;
+
+        /// <summary>
+        /// The most registers one read request or one write request carries.
+        /// </summary>
+        public const ushort MAX_READ_QUANTITY = 125;
+        public const ushort MAX_WRITE_QUANTITY = 123;
+
+        /// <summary>
+        /// A read of quantity holding registers from baseAddress.
+        /// </summary>
+        public BulkReadWriteMessage(ModbusConnectionBase client, byte slaveAddress, ushort baseAddress, ushort quantity)
+        {
+            _client = client;
+            _functionCode = ModbusFunction.ReadHoldingRegisters;
+            FunctionCode = _functionCode;
+            SlaveAddress = slaveAddress;
+            BaseAddress = baseAddress;
+            Quantity = quantity;
+            _data = new ushort[quantity];
+        }
+
+        /// <summary>
+        /// A write of data to the holding registers from baseAddress on.
+        /// </summary>
+        public BulkReadWriteMessage(ModbusConnectionBase client, byte slaveAddress, ushort baseAddress, ushort[] data)
+        {
+            _client = client;
+            _functionCode = ModbusFunction.WriteMultipleRegisters;
+            FunctionCode = _functionCode;
+            SlaveAddress = slaveAddress;
+            BaseAddress = baseAddress;
+            Quantity = (ushort)data.Length;
+            _orignialData = data;
+            _data = (ushort[])data.Clone();
+        }
+
+        /// <summary>
+        /// Sends the frames one after another and returns the registers read, or written.
+        /// </summary>
+        public ushort[] Execute()
+        {
+            if (BaseAddress + Quantity > ushort.MaxValue + 1)
+                throw new InvalidRequestException(InvalidRequestType.AddressOutOfRange, _orignialData,
+                    string.Format("{0} registers from address {1} pass the last address 65535.", Quantity, BaseAddress));
+
+            bool isRead = _functionCode == ModbusFunction.ReadHoldingRegisters;
+            int frameQuantity = isRead ? MAX_READ_QUANTITY : MAX_WRITE_QUANTITY;
+            for (int done = 0; done < Quantity; done += frameQuantity)
+            {
+                ushort count = (ushort)Math.Min(frameQuantity, Quantity - done);
+                ushort address = (ushort)(BaseAddress + done);
+                if (isRead)
+                {
+                    ReadResponse response = (ReadResponse)_client.SendMessage(new ReadRequest(SlaveAddress, address, count));
+                    Array.Copy(response.DataWords, 0, _data, done, count);
+                }
+                else
+                {
+                    ushort[] values = new ushort[count];
+                    Array.Copy(_data, done, values, 0, count);
+                    _client.SendMessage(new WriteMultipleRequest(SlaveAddress, address, values));
+                }
+            }
+            return _data;
+        }
 
         /// <summary>
         /// Gets or sets the byte count.

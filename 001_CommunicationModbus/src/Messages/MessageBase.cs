@@ -39,7 +39,12 @@ namespace Communication.Modbus.Messages
             // The array is returned and stored by reference, so changes made by a caller are seen
             // by the message.
             get { return _rawMessage; }
-            set { _rawMessage = value; }
+            set
+            {
+                _rawMessage = value;
+                Length = value == null ? 0 : value.Length;
+                CRC = value == null ? (ushort)0 : Helpers.ModbusUtility.Crc16(value, value.Length);
+            }
         }
         /// <summary>
         /// Gets/Sets the slave address.

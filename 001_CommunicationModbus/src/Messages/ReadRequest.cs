@@ -12,6 +12,23 @@ namespace Communication.Modbus.Messages
     public class ReadRequest : ReadWriteMessageBase
     {
         /// <summary>
+        /// Builds a request to read quantity holding registers from baseAddress.
+        /// </summary>
+        public ReadRequest(byte slaveAddress, ushort baseAddress, ushort quantity)
+        {
+            SlaveAddress = slaveAddress;
+            FunctionCode = ModbusFunction.ReadHoldingRegisters;
+            BaseAddress = baseAddress;
+            Quantity = quantity;
+            byte[] message = new byte[6];
+            message[0] = slaveAddress;
+            message[1] = (byte)FunctionCode;
+            Helpers.ModbusUtility.PutWord(message, 2, (ushort)(baseAddress + ADDRESS_BASE_OFFSET));
+            Helpers.ModbusUtility.PutWord(message, 4, quantity);
+            RawMessage = message;
+        }
+
+        /// <summary>
         /// Gets the length of the message in bytes.
         /// </summary>
         /// <value>

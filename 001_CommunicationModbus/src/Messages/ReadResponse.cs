@@ -8,6 +8,21 @@ namespace Communication.Modbus.Messages
     public class ReadResponse : MessageBase
     {
         /// <summary>
+        /// Reads a reply (slave address, function, byte count, data) without its framing.
+        /// </summary>
+        public ReadResponse(byte[] message)
+        {
+            RawMessage = message;
+            SlaveAddress = message[0];
+            FunctionCode = (ModbusFunction)message[1];
+            ByteCount = message[2];
+            WordCount = (byte)(ByteCount / 2);
+            DataWords = new ushort[WordCount];
+            for (int i = 0; i < WordCount; i++)
+                DataWords[i] = Helpers.ModbusUtility.GetWord(message, 3 + 2 * i);
+        }
+
+        /// <summary>
         /// Gets or sets the byte count.
         /// </summary>
         /// <remarks>

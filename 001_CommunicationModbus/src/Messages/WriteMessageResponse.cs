@@ -13,6 +13,18 @@ namespace Communication.Modbus.Messages
     public class WriteMessageResponse : ReadWriteMessageBase
     {
         /// <summary>
+        /// Reads a reply (slave address, function, address, quantity) without its framing.
+        /// </summary>
+        public WriteMessageResponse(byte[] message)
+        {
+            RawMessage = message;
+            SlaveAddress = message[0];
+            FunctionCode = (ModbusFunction)message[1];
+            BaseAddress = (ushort)(Helpers.ModbusUtility.GetWord(message, 2) - ADDRESS_BASE_OFFSET);
+            Value = Helpers.ModbusUtility.GetWord(message, 4);
+        }
+
+        /// <summary>
         /// Gets the length of the message in bytes.
         /// </summary>
         /// <value>

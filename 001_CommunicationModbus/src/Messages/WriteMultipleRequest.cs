@@ -18,6 +18,27 @@ namespace Communication.Modbus.Messages
     public class WriteMultipleRequest : ReadWriteMessageBase
     {
         /// <summary>
+        /// Builds a request that writes values to the holding registers from baseAddress on.
+        /// </summary>
+        public WriteMultipleRequest(byte slaveAddress, ushort baseAddress, ushort[] values)
+        {
+            SlaveAddress = slaveAddress;
+            FunctionCode = ModbusFunction.WriteMultipleRegisters;
+            BaseAddress = baseAddress;
+            Quantity = (ushort)values.Length;
+            ByteCount = (byte)(values.Length * 2);
+            byte[] message = new byte[7 + ByteCount];
+            message[0] = slaveAddress;
+            message[1] = (byte)FunctionCode;
+            Helpers.ModbusUtility.PutWord(message, 2, (ushort)(baseAddress + ADDRESS_BASE_OFFSET));
+            Helpers.ModbusUtility.PutWord(message, 4, Quantity);
+            message[6] = ByteCount;
+            for (int i = 0; i < values.Length; i++)
+                Helpers.ModbusUtility.PutWord(message, 7 + 2 * i, values[i]);
+            RawMessage = message;
+        }
+
+        /// <summary>
         /// Gets the length of the message in bytes.
         /// </summary>
         /// <value>

@@ -9,6 +9,12 @@ namespace Communication.Modbus.ModbusException
     /// </summary>
     public class ModbusException : Exception
     {
+        public ModbusException(string message, byte[] rawData = null, Exception innerException = null)
+            : base(message, innerException)
+        {
+            RawData = rawData;
+        }
+
         /// <summary>
         /// Gets the raw data (if any) that was received from the slave.
         /// </summary>
@@ -31,6 +37,11 @@ namespace Communication.Modbus.ModbusException
     /// <inheritdoc cref="ModbusException"/>
     public class ModbusTimeoutException : ModbusException
     {
+        public ModbusTimeoutException(string message, Exception innerException = null)
+            : base(message, null, innerException)
+        {
+        }
+
         /// <summary>
         /// Gets the type of this exception.
         /// </summary>
@@ -47,6 +58,13 @@ namespace Communication.Modbus.ModbusException
     /// <inheritdoc cref="ModbusException"/>
     public class CRCMismatchException : ModbusException
     {
+        public CRCMismatchException(ushort expectedCRC, ushort returnedCRC, byte[] rawData)
+            : base(string.Format("CRC mismatch: expected 0x{0:X4}, received 0x{1:X4}.", expectedCRC, returnedCRC), rawData)
+        {
+            ExpectedCRC = expectedCRC;
+            ReturnedCRC = returnedCRC;
+        }
+
         /// <summary>
         /// Gets the type of this exception.
         /// </summary>
@@ -75,6 +93,13 @@ namespace Communication.Modbus.ModbusException
     /// <inheritdoc cref="ModbusException"/>
     public class ErrorResponseException : ModbusException
     {
+        public ErrorResponseException(ModbusExceptionCode exceptionCode, ModbusFunction responseCode, byte[] rawData)
+            : base(string.Format("The slave answered function 0x{0:X2} with exception {1}.", (byte)responseCode, exceptionCode), rawData)
+        {
+            ExceptionCode = exceptionCode;
+            ResponseCode = responseCode;
+        }
+
         /// <summary>
         /// Gets the type of this exception.
         /// </summary>
@@ -103,6 +128,12 @@ namespace Communication.Modbus.ModbusException
     /// <inheritdoc cref="ModbusException"/>
     public class InvalidResponseException : ModbusException
     {
+        public InvalidResponseException(string message, MessageBase receivedMessage, byte[] rawData)
+            : base(message, rawData)
+        {
+            ReceivedMessage = receivedMessage;
+        }
+
         /// <summary>
         /// Gets the received message which caused this exception (if available).
         /// </summary>
@@ -131,6 +162,13 @@ namespace Communication.Modbus.ModbusException
         /// </summary>
         private ushort[] _data;
 
+        public InvalidRequestException(InvalidRequestType errorType, ushort[] data, string message)
+            : base(message)
+        {
+            ErrorType = errorType;
+            _data = data;
+        }
+
         /// <summary>
         /// Gets the type of this exception.
         /// </summary>
@@ -150,6 +188,11 @@ namespace Communication.Modbus.ModbusException
     /// </summary>
     public class NoConnectionException : ModbusException
     {
+        public NoConnectionException(string message, Exception innerException = null)
+            : base(message, null, innerException)
+        {
+        }
+
         /// <summary>
         /// Gets the type of this exception.
         /// </summary>
