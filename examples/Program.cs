@@ -18,6 +18,7 @@ namespace Examples
             { "csv", Csv },
             { "units", Units },
             { "modbus", Modbus },
+            { "remote", Remote },
         };
 
         public static int Main(string[] args)

@@ -5,6 +5,12 @@ namespace CompressorData.Remote
 {
 	public sealed class CommunicationEventArgs
 	{
+		public CommunicationEventArgs(RemoteConnectionState state, ModbusClient clientInformation = null)
+		{
+			State = state;
+			ClientInformation = clientInformation;
+		}
+
 		public RemoteConnectionState State { get; private set; }
 
 		/// <summary>

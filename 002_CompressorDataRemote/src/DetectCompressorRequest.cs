@@ -13,5 +13,34 @@ namespace CompressorData.Remote
 		/// </summary>
 		public byte SlaveAddressesOffset { get { return (byte)(BaudRatesOffset + (BaudRateCount * sizeof(int))); } }
 		public byte[] SlaveAddresses { get; set; }
+
+		public DetectCompressorRequest()
+			: base(ServerFunction.DetectCompressors)
+		{
+		}
+
+		protected override byte[] EncodeData()
+		{
+			byte[] data = new byte[SlaveAddressesOffset + SlaveAddressCount + 2];
+			data[0] = BaudRateCount;
+			data[1] = SlaveAddressCount;
+			for (int i = 0; i < BaudRateCount; i++)
+				PutInt(data, BaudRatesOffset + i * sizeof(int), BaudRates[i]);
+			System.Array.Copy(SlaveAddresses, 0, data, SlaveAddressesOffset, SlaveAddressCount);
+			Communication.Modbus.Helpers.ModbusUtility.PutWord(data, SlaveAddressesOffset + SlaveAddressCount, QueryAddress);
+			return data;
+		}
+
+		protected override void DecodeData()
+		{
+			BaudRateCount = _message[0];
+			SlaveAddressCount = _message[1];
+			BaudRates = new int[BaudRateCount];
+			for (int i = 0; i < BaudRateCount; i++)
+				BaudRates[i] = GetInt(_message, BaudRatesOffset + i * sizeof(int));
+			SlaveAddresses = new byte[SlaveAddressCount];
+			System.Array.Copy(_message, SlaveAddressesOffset, SlaveAddresses, 0, SlaveAddressCount);
+			QueryAddress = Communication.Modbus.Helpers.ModbusUtility.GetWord(_message, SlaveAddressesOffset + SlaveAddressCount);
+		}
 	}
 }

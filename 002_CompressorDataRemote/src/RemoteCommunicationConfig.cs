@@ -24,5 +24,13 @@ namespace CompressorData.Remote
 		/// IPAddress.
 		/// </summary>
 		public string[] ExternalProperties { get; set; }
+
+		/// <summary>
+		/// The attribute on the type, or null when it has none.
+		/// </summary>
+		public static RemoteCommunicationConfig GetConfigInfo(Type type)
+		{
+			return (RemoteCommunicationConfig)GetCustomAttribute(type, typeof(RemoteCommunicationConfig));
+		}
 	}
 }

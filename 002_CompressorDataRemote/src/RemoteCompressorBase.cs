@@ -8,7 +8,7 @@ using Communication.Modbus.Adapters;
 using System.IO.Ports;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Communication.Logging;
+using Logging;
 using System.Timers;
 
 namespace CompressorData.Remote
@@ -68,7 +68,7 @@ namespace CompressorData.Remote
 		/// Depends on HasValidConnection, so changes to that property also notify this one.
 		/// </summary>
 		public virtual bool HasValidCompressorConnection { get { return HasValidConnection && CompressorModel != null; } }
-		public virtual bool HasValidConnection { get { return Connection != null && Connection.IsOpen; } }
+		public virtual bool HasValidConnection { get { return Connection != null && Connection.IsConnected; } }
 		private System.Timers.Timer _pollTimer;
 
 		private bool _isConnected;

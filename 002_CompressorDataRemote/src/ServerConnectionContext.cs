@@ -1,5 +1,5 @@
 using System.Threading;
-using Communication.Logging;
+using Logging;
 using Communication.Modbus;
 
 namespace CompressorData.Remote
@@ -10,6 +10,11 @@ namespace CompressorData.Remote
 	public abstract class ServerConnectionContext
 	{
 		public Thread HandlerThread { get; private set; }
+
+		protected ServerConnectionContext(Thread handlerThread)
+		{
+			HandlerThread = handlerThread;
+		}
 
 		public abstract bool IsDry { get; }
 
