@@ -19,6 +19,7 @@ namespace Examples
             { "units", Units },
             { "modbus", Modbus },
             { "remote", Remote },
+            { "shared", Shared },
         };
 
         public static int Main(string[] args)
