@@ -1,5 +1,6 @@
 // One short example a library: run with `mono examples/bin/Debug/net48/Examples.exe [section ...]`;
-// with no section every one runs. The sections from modbus on talk to the stand-ins (stubs/start).
+// with no section every one but panels runs. The sections from modbus on talk to the stand-ins
+// (stubs/start); panels opens a window (under Xvfb, DISPLAY=:99) and runs until it is closed.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,11 +21,12 @@ namespace Examples
             { "modbus", Modbus },
             { "remote", Remote },
             { "shared", Shared },
+            { "panels", Panels },
         };
 
         public static int Main(string[] args)
         {
-            foreach (string name in args.Length > 0 ? args : Sections.Keys.ToArray())
+            foreach (string name in args.Length > 0 ? args : Sections.Keys.Where(name => name != "panels").ToArray())
             {
                 Console.WriteLine("== " + name);
                 Sections[name]();

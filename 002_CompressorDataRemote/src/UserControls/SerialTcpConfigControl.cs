@@ -7,7 +7,7 @@ using Communication.Modbus;
 namespace CompressorData.Remote.UserControls
 {
 	[RemoteCommunicationConfig("Shared", NameKey = "RemoteConfig_Shared", DescrptionKey = "RemoteConfig_Shared_desc", ExternalProperties = new string[] { "TcpPort", "IPAddress" })]
-	public class SerialTcpConfigControl : SerialConfigControl
+	public partial class SerialTcpConfigControl : SerialConfigControl
 	{
 		protected Panel tcpConfigPanel;
 		private IContainer components;
@@ -17,6 +17,34 @@ namespace CompressorData.Remote.UserControls
 		private Button button1_SerialTcpConfigControl;
 		private Label label2_TcpConfigControl;
 		private Label label1_TcpConfigControl;
+
+		/// <summary>
+		/// The proxy's address and port come first; the inherited serial settings then work on
+		/// the server's ports.
+		/// </summary>
+		public SerialTcpConfigControl()
+		{
+			InitializeComponent();
+		}
+
+		protected override RemoteCompressorBase CreateConnection()
+		{
+			return new RemoteCompressorTcp(false);
+		}
+
+		private void connectButton_SerialTcpConfigControl_Click(object sender, System.EventArgs e)
+		{
+			if (((RemoteCompressorTcp)CompressorConnection).OpenPort(IPAddress, TcpPort) == RemoteConnectionState.Connected)
+			{
+				ReportState("Connected to the server at " + IPAddress + ":" + TcpPort);
+				RefreshPorts();
+			}
+		}
+
+		private void button1_SerialTcpConfigControl_Click(object sender, System.EventArgs e)
+		{
+			CompressorConnection.ClosePort();
+		}
 
 		public ushort TcpPort
 		{

@@ -8,7 +8,7 @@ using Communication.Modbus;
 namespace CompressorData.Remote.UserControls
 {
 	[RemoteCommunicationConfig("TCP", NameKey = "RemoteConfig_TCP", DescrptionKey = "RemoteConfig_TCP_desc", ExternalProperties = new string[] { "TcpPort", "IPAddress" })]
-	public class TcpConfigControl : SerialConfigControl
+	public partial class TcpConfigControl : SerialConfigControl
 	{
 		protected Panel tcpConfigPanel;
 		private IContainer components;
@@ -18,6 +18,31 @@ namespace CompressorData.Remote.UserControls
 		private Label label1_TcpConfigControl;
 		private Button button1_TcpConfigControl;
 		private Button button2_TcpConfigControl;
+
+		/// <summary>
+		/// The serial settings give way to the host's address and port; the slave address and
+		/// the search stay.
+		/// </summary>
+		public TcpConfigControl()
+		{
+			InitializeComponent();
+			serialConfigPanel.Visible = false;
+		}
+
+		protected override RemoteCompressorBase CreateConnection()
+		{
+			return new RemoteCompressorTcp(true);
+		}
+
+		private void button1_TcpConfigControl_Click(object sender, System.EventArgs e)
+		{
+			((RemoteCompressorTcp)CompressorConnection).OpenPort(IPAddress, TcpPort);
+		}
+
+		private void button2_TcpConfigControl_Click(object sender, System.EventArgs e)
+		{
+			CompressorConnection.ClosePort();
+		}
 
 		// The cast assumes the control's range stays within 0 to 65535.
 		public ushort TcpPort
