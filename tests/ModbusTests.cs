@@ -126,11 +126,25 @@ namespace Tests
             {
                 connection.ReadTimeout = 200;
                 connection.RetryLimit = 2;
-                int sent = 0;
+                int sent = 0, warnings = 0, errors = 0;
                 connection.RawMessageSending += (source, frame) => sent++;
+                ModbusConnectionBase.LogHandler warning = (message, exception) => warnings++;
+                ModbusConnectionBase.LogHandler error = (message, exception) => errors++;
+                ModbusConnectionBase.Warning += warning;
+                ModbusConnectionBase.Error += error;
+                try
+                {
+                    Assert.Throws<ModbusTimeoutException>(() => connection.ReadHoldingRegisters(9, 0, 1));
+                }
+                finally
+                {
+                    ModbusConnectionBase.Warning -= warning;
+                    ModbusConnectionBase.Error -= error;
+                }
 
-                Assert.Throws<ModbusTimeoutException>(() => connection.ReadHoldingRegisters(9, 0, 1));
                 Assert.Equal(3, sent);
+                Assert.Equal(2, warnings);
+                Assert.Equal(1, errors);
             }
         }
 

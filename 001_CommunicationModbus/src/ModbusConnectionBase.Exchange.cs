@@ -33,11 +33,12 @@ namespace Communication.Modbus
         }
 
         /// <summary>
-        /// Closes the connection to the slave.
+        /// Closes the connection to the slave, after the exchange in progress.
         /// </summary>
         public void Disconnect()
         {
-            CloseConnection();
+            lock (ExchangeLock)
+                CloseConnection();
             Info?.Invoke("Disconnected from " + ConnectionInformation, null);
             Disconnected?.Invoke(this);
             FirePropertyChanged("IsConnected");
@@ -108,6 +109,11 @@ namespace Communication.Modbus
                         }
                         Warning?.Invoke("No reply from slave " + request.SlaveAddress + "; sending again.", exception);
                         continue;
+                    }
+                    catch (Exception exception) when (!(exception is ModbusException.ModbusException))
+                    {
+                        Fatal?.Invoke("The connection " + ConnectionInformation + " failed.", exception);
+                        throw;
                     }
 
                     RawMessageReceived?.Invoke(this, reply);
