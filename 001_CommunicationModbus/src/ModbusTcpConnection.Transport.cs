@@ -23,19 +23,14 @@ namespace Communication.Modbus
             WriteTimeout = 1000;
         }
 
-        /// <summary>
-        /// A closed client cannot connect again, so a new one takes its timeouts.
-        /// </summary>
         protected override void OpenConnection()
         {
-            if (_client.Client == null)
-            {
-                TcpClient client = new TcpClient { ReceiveTimeout = ReadTimeout, SendTimeout = WriteTimeout };
-                _client = client;
-            }
             _client.Connect(_hostIPAddress, _hostPort);
         }
 
+        /// <summary>
+        /// A closed client cannot connect again, so a new one takes its timeouts.
+        /// </summary>
         protected override void CloseConnection()
         {
             int readTimeout = ReadTimeout, writeTimeout = WriteTimeout;
