@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using Communication.Modbus;
 using Communication.Modbus.Adapters;
 using CompressorData.Remote;
@@ -53,6 +54,37 @@ namespace Tests
 
             Assert.Equal(RemoteConnectionState.ErrorOpenPort, state);
             Assert.Equal(RemoteConnectionState.ErrorOpenPort, error);
+        }
+
+        [Fact]
+        public void ClosingThePortEndsASearchRunningOnAThread()
+        {
+            RemoteCompressorTcp compressor = new RemoteCompressorTcp(false);
+            compressor.OpenPort("127.0.0.1", ProxyPort);
+            compressor.OpenPort(ProxyLine, 9600, Parity.None, StopBits.One, 8);
+            Exception failure = null;
+            System.Collections.Generic.List<RemoteConnectionState> errors = new System.Collections.Generic.List<RemoteConnectionState>();
+            compressor.CommunicationError += (sender, e) => errors.Add(e.State);
+            Thread search = new Thread(() =>
+            {
+                try
+                {
+                    for (int address = 1; address <= 247 && compressor.HasValidConnection; address++)
+                        compressor.Detect(RemoteCompressorBase.ModbusPingAddress, new[] { 9600 }, new byte[] { (byte)address });
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            });
+            search.Start();
+
+            Thread.Sleep(1500);
+            compressor.ClosePort();
+
+            Assert.True(search.Join(10000));
+            Assert.Null(failure);
+            Assert.DoesNotContain(RemoteConnectionState.ErrorTimeout, errors);
         }
 
         [Fact]

@@ -83,11 +83,10 @@ namespace Communication.Modbus
         /// </summary>
         public MessageBase SendMessage(MessageBase request)
         {
-            if (!IsConnected)
-                throw new NoConnectionException("The connection is not open.");
-
             lock (ExchangeLock)
             {
+                if (!IsConnected)
+                    throw new NoConnectionException("The connection is not open.");
                 for (int attempt = 0; ; attempt++)
                 {
                     byte[] frame = (byte[])request.RawMessage.Clone();

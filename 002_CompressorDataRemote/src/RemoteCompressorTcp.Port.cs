@@ -101,7 +101,7 @@ namespace CompressorData.Remote
 				SlaveAddressCount = (byte)slaveAddresses.Length,
 				SlaveAddresses = slaveAddresses
 			}) as CompressorListResponse;
-			if (reply != null)
+			if (reply != null && !reply.IsErrorMessage)
 				found = reply.Compressors;
 			HasDetectedCompressor = found.Count > 0;
 			return found;
@@ -144,7 +144,7 @@ namespace CompressorData.Remote
 			}
 			catch (ModbusException exception)
 			{
-				OnCommunicationError(RemoteConnectionState.ErrorTimeout, exception);
+				OnCommunicationError(exception is NoConnectionException ? RemoteConnectionState.ErrorNoConnection : RemoteConnectionState.ErrorTimeout, exception);
 				return null;
 			}
 		}

@@ -1,5 +1,6 @@
 using System;
 using Communication.Modbus.Helpers;
+using Communication.Modbus.ModbusException;
 
 namespace Communication.Modbus.Adapters
 {
@@ -37,6 +38,8 @@ namespace Communication.Modbus.Adapters
         {
             lock (ExchangeLock)
             {
+                if (!IsConnected)
+                    throw new NoConnectionException("The connection is not open.");
                 Write(message);
                 return readReply(Read);
             }
