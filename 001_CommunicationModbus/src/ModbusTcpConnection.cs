@@ -58,8 +58,9 @@ namespace Communication.Modbus
         public override int ReadTimeout
         {
             // Maps to the socket receive timeout in milliseconds; zero means no timeout.
-            get { return _client.ReceiveTimeout; }
-            set { _client.ReceiveTimeout = value; }
+            // Taken under the exchange lock, so it waits for a close that replaces the client.
+            get { lock (ExchangeLock) return _client.ReceiveTimeout; }
+            set { lock (ExchangeLock) _client.ReceiveTimeout = value; }
         }
 
         /// <summary>
