@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Xml.Serialization;
 using Communication.Modbus;
 using Communication.Modbus.Messages;
@@ -68,6 +72,69 @@ namespace Tests
                 // MBAP: transaction 2, protocol 0, length 6, then unit 1 and the request.
                 Assert.Equal(new byte[] { 0, 2, 0, 0, 0, 6, 1, 3, 0, 200, 0, 2 }, sentFrame);
             }
+        }
+
+        [Fact]
+        public void TcpDropsALateReplyBeforeTheNextRequest()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            // A slave that answers each read of one register with the request's transaction id,
+            // the first one after 1.5 s, when the master has sent it again.
+            new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    byte[] request = new byte[12];
+                    for (int count = 0; stream.Read(request, 0, 12) == 12; count++)
+                    {
+                        Thread.Sleep(count == 0 ? 1500 : 0);
+                        stream.Write(new byte[] { request[0], request[1], 0, 0, 0, 5, 1, 3, 2, request[0], request[1] }, 0, 11);
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            using (ModbusTcpConnection connection = new ModbusTcpConnection("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port))
+            {
+                connection.Connect();
+
+                // The late reply to the first send answers the second.
+                Assert.Throws<InvalidResponseException>(() => connection.ReadHoldingRegisters(1, 0, 1));
+                Thread.Sleep(200);
+                Assert.Equal(new ushort[] { 3 }, connection.ReadHoldingRegisters(1, 0, 1));
+            }
+            listener.Stop();
+        }
+
+        [Fact]
+        public void ALostLineOrHostGivesNoConnection()
+        {
+            // A line of its own, which goes away when its socat is killed.
+            ProcessStartInfo pair = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB98 pty,raw,echo=0") { UseShellExecute = false };
+            File.Delete("/dev/ttyUSB98");
+            using (Process line = Process.Start(pair))
+            {
+                for (int i = 0; i < 50 && !File.Exists("/dev/ttyUSB98"); i++)
+                    Thread.Sleep(100);
+                ModbusSerialConnection serial = new ModbusSerialConnection("/dev/ttyUSB98", 9600, Parity.None, StopBits.One, 8);
+                serial.Connect();
+                line.Kill();
+                line.WaitForExit();
+                File.Delete("/dev/ttyUSB98");
+
+                Assert.Throws<NoConnectionException>(() => serial.ReadHoldingRegisters(1, 0, 1));
+            }
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            ModbusTcpConnection tcp = new ModbusTcpConnection("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+            tcp.Connect();
+            listener.AcceptTcpClient().Close();
+            listener.Stop();
+
+            // The first request finds the connection closed, the next one cannot be written.
+            Assert.Throws<NoConnectionException>(() => tcp.ReadHoldingRegisters(1, 0, 1));
+            Assert.Throws<NoConnectionException>(() => tcp.ReadHoldingRegisters(1, 0, 1));
         }
 
         [Fact]

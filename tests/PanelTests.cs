@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Communication.Modbus;
 using CompressorData.Remote;
@@ -72,6 +74,23 @@ namespace Tests
             Assert.Equal(2, panel.SlaveAddress);
             Assert.Equal(2, panel.CompressorConnection.SlaveAddress);
             Assert.Equal("Direct", panel.ConfigurationControlInfo.ConnectionTypeName);
+        }
+
+        [Fact]
+        public void ClosingThePanelEndsItsSearch()
+        {
+            TcpConfigControl panel = Show(new TcpConfigControl { IPAddress = "127.0.0.1", TcpPort = ModbusTests.TcpPort });
+            Click(panel, "button1_TcpConfigControl");
+            ListBox found = Find<ListBox>(panel, "foundCompressorsListbox");
+            Click(panel, "searchForCompressorButton_SerialConfigControl");
+            // Slave 1 answers at once; asking the absent 2 to 247 takes most of a minute.
+            Assert.True(WaitFor(() => found.Items.Count == 1));
+
+            panel.FindForm().Close();
+            Thread search = (Thread)typeof(SerialConfigControl).GetField("_searchThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+
+            Assert.True(search.Join(5000));
+            panel.CompressorConnection.ClosePort();
         }
 
         [Fact]

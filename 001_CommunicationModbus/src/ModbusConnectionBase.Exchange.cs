@@ -112,7 +112,7 @@ namespace Communication.Modbus
                     catch (Exception exception) when (!(exception is ModbusException.ModbusException))
                     {
                         Fatal?.Invoke("The connection " + ConnectionInformation + " failed.", exception);
-                        throw;
+                        throw new NoConnectionException("The connection " + ConnectionInformation + " failed.", exception);
                     }
 
                     RawMessageReceived?.Invoke(this, reply);

@@ -62,11 +62,23 @@ namespace Communication.Modbus
 
         public override void Write(byte[] buffer)
         {
-            _client.GetStream().Write(buffer, 0, buffer.Length);
+            try
+            {
+                _client.GetStream().Write(buffer, 0, buffer.Length);
+            }
+            catch (IOException exception)
+            {
+                throw new NoConnectionException("The connection to " + ConnectionInformation + " failed.", exception);
+            }
         }
 
+        /// <summary>
+        /// Drops what is left of a late reply, then writes the frame.
+        /// </summary>
         public override void Send(byte[] buffer)
         {
+            int stale = _client.Available;
+            Read(new byte[stale], 0, stale);
             Write(buffer);
         }
 

@@ -32,7 +32,7 @@ namespace Communication.Modbus.Adapters
         }
 
         /// <summary>
-        /// Writes a message and reads its reply with readReply, between two Modbus exchanges.
+        /// Sends a message and reads its reply with readReply, between two Modbus exchanges.
         /// </summary>
         public byte[] ExchangeRaw(byte[] message, Func<ReadBytes, byte[]> readReply)
         {
@@ -40,7 +40,7 @@ namespace Communication.Modbus.Adapters
             {
                 if (!IsConnected)
                     throw new NoConnectionException("The connection is not open.");
-                Write(message);
+                Send(message);
                 return readReply(Read);
             }
         }

@@ -73,10 +73,12 @@ namespace CompressorData.Remote.UserControls
 		}
 
 		/// <summary>
-		/// Adds a line to the status box, from any thread.
+		/// Adds a line to the status box, from any thread, while the panel is there.
 		/// </summary>
 		protected void ReportState(string text)
 		{
+			if (IsDisposed)
+				return;
 			if (richTextBox1_SerialConfigControl.InvokeRequired)
 				richTextBox1_SerialConfigControl.BeginInvoke(new ItemCallback(item => ReportState((string)item)), text);
 			else
@@ -109,7 +111,7 @@ namespace CompressorData.Remote.UserControls
 
 		/// <summary>
 		/// Asks every slave address in turn on a background thread, at the chosen baud rate; each
-		/// compressor found is listed as it answers. Closing the port ends the search.
+		/// compressor found is listed as it answers. Closing the port, or the panel, ends the search.
 		/// </summary>
 		private void searchForCompressorButton_SerialConfigControl_Click(object sender, EventArgs e)
 		{
@@ -122,12 +124,13 @@ namespace CompressorData.Remote.UserControls
 			_searchThread = new Thread(() =>
 			{
 				int found = 0;
-				for (int address = 1; address <= MAX_SLAVE_ADDRESS && connection.HasValidConnection; address++)
+				for (int address = 1; address <= MAX_SLAVE_ADDRESS && connection.HasValidConnection && !IsDisposed; address++)
 				{
 					foreach (ModbusClient client in connection.Detect(RemoteCompressorBase.ModbusPingAddress, baudRates, new byte[] { (byte)address }))
 					{
 						found++;
-						foundCompressorsListbox.BeginInvoke(new ItemCallback(item => foundCompressorsListbox.Items.Add(item)), client);
+						if (!IsDisposed)
+							foundCompressorsListbox.BeginInvoke(new ItemCallback(item => foundCompressorsListbox.Items.Add(item)), client);
 					}
 				}
 				ReportState("Search finished: " + found + " found");
