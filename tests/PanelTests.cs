@@ -80,7 +80,7 @@ namespace Tests
         public void ClosingThePanelEndsItsSearch()
         {
             TcpConfigControl panel = Show(new TcpConfigControl { IPAddress = "127.0.0.1", TcpPort = ModbusTests.TcpPort });
-            Click(panel, "button1_TcpConfigControl");
+            Click(panel, "connectButton_TcpConfigControl");
             ListBox found = Find<ListBox>(panel, "foundCompressorsListbox");
             Click(panel, "searchForCompressorButton_SerialConfigControl");
             // Slave 1 answers at once; asking the absent 2 to 247 takes most of a minute.
@@ -98,7 +98,7 @@ namespace Tests
         {
             TcpConfigControl panel = Show(new TcpConfigControl { IPAddress = "127.0.0.1", TcpPort = ModbusTests.TcpPort });
 
-            Click(panel, "button1_TcpConfigControl");
+            Click(panel, "connectButton_TcpConfigControl");
 
             Assert.True(panel.CompressorConnection.HasValidConnection);
             Assert.Equal(new byte[] { 1 }, Search(panel, 1));

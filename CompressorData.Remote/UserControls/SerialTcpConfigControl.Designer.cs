@@ -11,7 +11,7 @@ namespace CompressorData.Remote.UserControls
 			this.label2_TcpConfigControl = new System.Windows.Forms.Label();
 			this.portUpdown = new System.Windows.Forms.NumericUpDown();
 			this.connectButton_SerialTcpConfigControl = new System.Windows.Forms.Button();
-			this.button1_SerialTcpConfigControl = new System.Windows.Forms.Button();
+			this.disconnectButton_SerialTcpConfigControl = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.portUpdown)).BeginInit();
 			this.tcpConfigPanel.SuspendLayout();
 			this.SuspendLayout();
@@ -32,16 +32,16 @@ namespace CompressorData.Remote.UserControls
 			this.connectButton_SerialTcpConfigControl.Text = "Connect";
 			this.connectButton_SerialTcpConfigControl.SetBounds(270, 7, 90, 23);
 			this.connectButton_SerialTcpConfigControl.Click += new System.EventHandler(this.connectButton_SerialTcpConfigControl_Click);
-			this.button1_SerialTcpConfigControl.Name = "button1_SerialTcpConfigControl";
-			this.button1_SerialTcpConfigControl.Text = "Disconnect";
-			this.button1_SerialTcpConfigControl.SetBounds(270, 35, 90, 23);
-			this.button1_SerialTcpConfigControl.Click += new System.EventHandler(this.button1_SerialTcpConfigControl_Click);
+			this.disconnectButton_SerialTcpConfigControl.Name = "disconnectButton_SerialTcpConfigControl";
+			this.disconnectButton_SerialTcpConfigControl.Text = "Disconnect";
+			this.disconnectButton_SerialTcpConfigControl.SetBounds(270, 35, 90, 23);
+			this.disconnectButton_SerialTcpConfigControl.Click += new System.EventHandler(this.disconnectButton_SerialTcpConfigControl_Click);
 			this.tcpConfigPanel.Name = "tcpConfigPanel";
 			this.tcpConfigPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tcpConfigPanel.Height = 66;
 			this.tcpConfigPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
 				this.label1_TcpConfigControl, this.ipAddressTextbox, this.label2_TcpConfigControl, this.portUpdown,
-				this.connectButton_SerialTcpConfigControl, this.button1_SerialTcpConfigControl });
+				this.connectButton_SerialTcpConfigControl, this.disconnectButton_SerialTcpConfigControl });
 			//
 			// SerialTcpConfigControl: the host panel docks above the inherited ones
 			//

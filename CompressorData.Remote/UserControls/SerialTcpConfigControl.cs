@@ -14,7 +14,7 @@ namespace CompressorData.Remote.UserControls
 		private NumericUpDown portUpdown;
 		private TextBox ipAddressTextbox;
 		private Button connectButton_SerialTcpConfigControl;
-		private Button button1_SerialTcpConfigControl;
+		private Button disconnectButton_SerialTcpConfigControl;
 		private Label label2_TcpConfigControl;
 		private Label label1_TcpConfigControl;
 
@@ -41,7 +41,7 @@ namespace CompressorData.Remote.UserControls
 			}
 		}
 
-		private void button1_SerialTcpConfigControl_Click(object sender, System.EventArgs e)
+		private void disconnectButton_SerialTcpConfigControl_Click(object sender, System.EventArgs e)
 		{
 			CompressorConnection.ClosePort();
 		}

@@ -10,8 +10,8 @@ namespace CompressorData.Remote.UserControls
 			this.ipAddressTextbox = new System.Windows.Forms.TextBox();
 			this.label2_TcpConfigControl = new System.Windows.Forms.Label();
 			this.portUpdown = new System.Windows.Forms.NumericUpDown();
-			this.button1_TcpConfigControl = new System.Windows.Forms.Button();
-			this.button2_TcpConfigControl = new System.Windows.Forms.Button();
+			this.connectButton_TcpConfigControl = new System.Windows.Forms.Button();
+			this.disconnectButton_TcpConfigControl = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.portUpdown)).BeginInit();
 			this.tcpConfigPanel.SuspendLayout();
 			this.SuspendLayout();
@@ -28,20 +28,20 @@ namespace CompressorData.Remote.UserControls
 			this.portUpdown.Maximum = 65535;
 			this.portUpdown.Value = 502;
 			this.portUpdown.SetBounds(100, 36, 80, 20);
-			this.button1_TcpConfigControl.Name = "button1_TcpConfigControl";
-			this.button1_TcpConfigControl.Text = "Connect";
-			this.button1_TcpConfigControl.SetBounds(270, 7, 90, 23);
-			this.button1_TcpConfigControl.Click += new System.EventHandler(this.button1_TcpConfigControl_Click);
-			this.button2_TcpConfigControl.Name = "button2_TcpConfigControl";
-			this.button2_TcpConfigControl.Text = "Disconnect";
-			this.button2_TcpConfigControl.SetBounds(270, 35, 90, 23);
-			this.button2_TcpConfigControl.Click += new System.EventHandler(this.button2_TcpConfigControl_Click);
+			this.connectButton_TcpConfigControl.Name = "connectButton_TcpConfigControl";
+			this.connectButton_TcpConfigControl.Text = "Connect";
+			this.connectButton_TcpConfigControl.SetBounds(270, 7, 90, 23);
+			this.connectButton_TcpConfigControl.Click += new System.EventHandler(this.connectButton_TcpConfigControl_Click);
+			this.disconnectButton_TcpConfigControl.Name = "disconnectButton_TcpConfigControl";
+			this.disconnectButton_TcpConfigControl.Text = "Disconnect";
+			this.disconnectButton_TcpConfigControl.SetBounds(270, 35, 90, 23);
+			this.disconnectButton_TcpConfigControl.Click += new System.EventHandler(this.disconnectButton_TcpConfigControl_Click);
 			this.tcpConfigPanel.Name = "tcpConfigPanel";
 			this.tcpConfigPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tcpConfigPanel.Height = 66;
 			this.tcpConfigPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
 				this.label1_TcpConfigControl, this.ipAddressTextbox, this.label2_TcpConfigControl, this.portUpdown,
-				this.button1_TcpConfigControl, this.button2_TcpConfigControl });
+				this.connectButton_TcpConfigControl, this.disconnectButton_TcpConfigControl });
 			//
 			// TcpConfigControl: the host panel docks above the inherited ones
 			//

@@ -16,8 +16,8 @@ namespace CompressorData.Remote.UserControls
 		private Label label2_TcpConfigControl;
 		private TextBox ipAddressTextbox;
 		private Label label1_TcpConfigControl;
-		private Button button1_TcpConfigControl;
-		private Button button2_TcpConfigControl;
+		private Button connectButton_TcpConfigControl;
+		private Button disconnectButton_TcpConfigControl;
 
 		/// <summary>
 		/// The serial settings give way to the host's address and port; the slave address and
@@ -34,12 +34,12 @@ namespace CompressorData.Remote.UserControls
 			return new RemoteCompressorTcp(true);
 		}
 
-		private void button1_TcpConfigControl_Click(object sender, System.EventArgs e)
+		private void connectButton_TcpConfigControl_Click(object sender, System.EventArgs e)
 		{
 			((RemoteCompressorTcp)CompressorConnection).OpenPort(IPAddress, TcpPort);
 		}
 
-		private void button2_TcpConfigControl_Click(object sender, System.EventArgs e)
+		private void disconnectButton_TcpConfigControl_Click(object sender, System.EventArgs e)
 		{
 			CompressorConnection.ClosePort();
 		}
