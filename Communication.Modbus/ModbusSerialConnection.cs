@@ -23,7 +23,7 @@ namespace Communication.Modbus
         {
             // The names come from the operating system and can include ports that are in use or
             // have been removed since the call.
-            get { return System.IO.Ports.SerialPort.GetPortNames() as string[]; }
+            get { return System.IO.Ports.SerialPort.GetPortNames(); }
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Communication.Modbus
             get { return (byte)_serialPort.DataBits; }
             // Passed to SerialPort, which accepts only 5 to 8 data bits and throws for other
             // values.
-            set { _serialPort.DataBits = (int)value; }
+            set { _serialPort.DataBits = value; }
         }
 
         /// <summary>

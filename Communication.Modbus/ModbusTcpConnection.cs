@@ -1,5 +1,4 @@
 using System.Net.Sockets;
-using Communication.Modbus;
 
 namespace Communication.Modbus
 {
@@ -74,6 +73,4 @@ namespace Communication.Modbus
         }
         #endregion
     }
-
-
 }

@@ -11,7 +11,7 @@ namespace CompressorData.Remote
 		/// <summary>
 		/// Hides the base indexer and only offers reading.
 		/// </summary>
-		public RegisterWatch this[int index] { get { return base[index] as RegisterWatch; } }
+		public RegisterWatch this[int index] { get { return base[index]; } }
 
 		public RegisterWatch[] OverlappingRanges { get { return _overlappingRanges; } }
 

@@ -1,7 +1,7 @@
 using System;
 using Communication.Modbus;
 using CompressorData.Model;
- using System.Threading;
+using System.Threading;
 using Communication.Modbus.ModbusException;
 using Communication.Modbus.Helpers;
 using Communication.Modbus.Adapters;
@@ -56,7 +56,7 @@ namespace CompressorData.Remote
 		{
 			// A missing version or a zero major number reads as 0.0.0.
 			if (CCVersion == null || CCVersion[0] == 0) return FWVersion.NoVersion;
-			return new Version((int)CCVersion[0], (int)CCVersion[1], (int)CCVersion[2]);
+			return new Version(CCVersion[0], CCVersion[1], CCVersion[2]);
 		}}
 		/// <summary>
 		/// True for 3.0.6 and later, or 3.1.0 and later. Indexes CCVersion directly, so it throws

@@ -6,7 +6,7 @@ namespace UnitConversion.Basic
     /// Global (system independent) units that should be included in any system
     /// </summary>
     [ConversionSystem("Global", "Provides unit conversions which are not specific to either SI or US Customary", Abstract = true)]
-    public class UnitConversionSystemGlobal : UnitConversionSystemBase       
+    public class UnitConversionSystemGlobal : UnitConversionSystemBase
     {
     }
 }

@@ -40,7 +40,7 @@ namespace Communication.Modbus.Messages
             // The size is the byte count field plus 5 fixed bytes, excluding the CRC; for a byte
             // count of 6 this gives 11. Requires RawMessage to be set and long enough to hold that
             // field.
-            get { return ((int)RawMessage[(int)MODBUS_MESSAGE_FIELD.BYTES_IN_FRAME] + 5); }
+            get { return RawMessage[(int)MODBUS_MESSAGE_FIELD.BYTES_IN_FRAME] + 5; }
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Communication.Modbus.Messages
         {
             // Six fixed bytes plus the byte count; for 4 data bytes the size is 10. Needs
             // RawMessage set.
-            get { return ((int)RawMessage[(int)MODBUS_MESSAGE_FIELD.BYTES_IN_FRAME] + 6); }
+            get { return RawMessage[(int)MODBUS_MESSAGE_FIELD.BYTES_IN_FRAME] + 6; }
         }
 
         /// <summary>
