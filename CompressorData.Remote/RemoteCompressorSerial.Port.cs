@@ -16,7 +16,7 @@ namespace CompressorData.Remote
 		public RemoteCompressorSerial()
 		{
 			ActiveClients = new ModbusClientCollection();
-			if (_recentConnections_Local == null)
+			if (_recentConnections == null)
 				GetRecentConnections();
 		}
 
@@ -48,7 +48,7 @@ namespace CompressorData.Remote
 				return OnCommunicationError(RemoteConnectionState.ErrorOpenPort, exception);
 			}
 			Connection = connection;
-			_connectionDetails_Local = connection.ConnectionInformation;
+			_connectionDetails = connection.ConnectionInformation;
 			OnConnected(new CommunicationEventArgs(RemoteConnectionState.Connected));
 			return RemoteConnectionState.Connected;
 		}
@@ -82,7 +82,7 @@ namespace CompressorData.Remote
 				});
 			}
 			connection.BaudRate = found.Count > 0 ? found[0].BaudRate : openRate;
-			_connectionDetails_Local = connection.ConnectionInformation;
+			_connectionDetails = connection.ConnectionInformation;
 
 			ActiveClients = found;
 			ModbusClientCollection recent = RecentConnections ?? new ModbusClientCollection();
@@ -93,7 +93,7 @@ namespace CompressorData.Remote
 						recent.RemoveAt(i);
 				recent.Insert(0, client);
 			}
-			_recentConnections_Local = recent;
+			_recentConnections = recent;
 			Directory.CreateDirectory(Path.GetDirectoryName(RecentConnectionsPath));
 			using (StreamWriter writer = new StreamWriter(RecentConnectionsPath))
 				RecentSerializer.Serialize(writer, recent);
@@ -109,7 +109,7 @@ namespace CompressorData.Remote
 			if (File.Exists(RecentConnectionsPath))
 				using (StreamReader reader = new StreamReader(RecentConnectionsPath))
 					recent = (ModbusClientCollection)RecentSerializer.Deserialize(reader);
-			_recentConnections_Local = recent;
+			_recentConnections = recent;
 			return (ModbusClient[])recent.ToArray(typeof(ModbusClient));
 		}
 

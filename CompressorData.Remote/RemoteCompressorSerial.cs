@@ -12,15 +12,15 @@ namespace CompressorData.Remote
 	{
 		public ModbusClientCollection ActiveClients { get; private set; }
 
-		private string _connectionDetails_Local;
-		public override string ConnectionDetails { get { return _connectionDetails_Local; } }
+		private string _connectionDetails;
+		public override string ConnectionDetails { get { return _connectionDetails; } }
 
 		public const string FILENAME_RECENT_CONNECTIONS = "recent.xml";
-		private static ModbusClientCollection _recentConnections_Local;
+		private static ModbusClientCollection _recentConnections;
 		/// <summary>
 		/// Static, so every serial connection shares the same list.
 		/// </summary>
-		public static ModbusClientCollection RecentConnections { get { return _recentConnections_Local; } }
+		public static ModbusClientCollection RecentConnections { get { return _recentConnections; } }
 
 		public static string[] AvailablePorts
 		{

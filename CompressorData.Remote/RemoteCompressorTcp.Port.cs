@@ -39,7 +39,7 @@ namespace CompressorData.Remote
 				return OnCommunicationError(RemoteConnectionState.ErrorServerNotFound, exception);
 			}
 			Connection = connection;
-			_connectionDetails_Local = connection.ConnectionInformation;
+			_connectionDetails = connection.ConnectionInformation;
 			if (IsModbusOnly)
 				OnConnected(new CommunicationEventArgs(RemoteConnectionState.Connected));
 			return RemoteConnectionState.Connected;
@@ -75,7 +75,7 @@ namespace CompressorData.Remote
 			if (reply == null || reply.IsErrorMessage)
 				return OnCommunicationError(RemoteConnectionState.ErrorOpenPort);
 			_serialPortOpen = true;
-			_connectionDetails_Local = string.Format("{0} at {1}bps on {2}", portName, baudRate, Connection.ConnectionInformation);
+			_connectionDetails = string.Format("{0} at {1}bps on {2}", portName, baudRate, Connection.ConnectionInformation);
 			OnConnected(new CommunicationEventArgs(RemoteConnectionState.Connected));
 			return RemoteConnectionState.Connected;
 		}

@@ -35,8 +35,8 @@ namespace CompressorData.Remote
 		/// </summary>
 		public bool IsModbusOnly { get; protected set; }
 
-		private string _connectionDetails_Local;
-		public override string ConnectionDetails { get { return _connectionDetails_Local; } }
+		private string _connectionDetails;
+		public override string ConnectionDetails { get { return _connectionDetails; } }
 
 		public override ConnectionType ConnectionType
 		{

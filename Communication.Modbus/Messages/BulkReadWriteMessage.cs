@@ -21,7 +21,7 @@ namespace Communication.Modbus.Messages
         /// The two data arrays are kept apart so the values originally requested stay available
         /// while the working data is split into several messages.
         /// </summary>
-        private ushort[] _orignialData;
+        private ushort[] _originalData;
         private ushort[] _data;
         private ModbusConnectionBase _client;
         private ModbusFunction _functionCode;
@@ -57,7 +57,7 @@ namespace Communication.Modbus.Messages
             SlaveAddress = slaveAddress;
             BaseAddress = baseAddress;
             Quantity = (ushort)data.Length;
-            _orignialData = data;
+            _originalData = data;
             _data = (ushort[])data.Clone();
         }
 
@@ -67,7 +67,7 @@ namespace Communication.Modbus.Messages
         public ushort[] Execute()
         {
             if (BaseAddress + Quantity > ushort.MaxValue + 1)
-                throw new InvalidRequestException(InvalidRequestType.AddressOutOfRange, _orignialData,
+                throw new InvalidRequestException(InvalidRequestType.AddressOutOfRange, _originalData,
                     string.Format("{0} registers from address {1} pass the last address 65535.", Quantity, BaseAddress));
 
             bool isRead = _functionCode == ModbusFunction.ReadHoldingRegisters;
