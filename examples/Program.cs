@@ -7,6 +7,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
+using CompressorData.Model.UnitConversion;
+using UnitConversion.Basic;
 
 namespace Examples
 {
@@ -70,9 +72,8 @@ namespace Examples
 
         private static void Units()
         {
-            object attribute = Attribute.GetCustomAttribute(typeof(global::UnitConversion.Basic.UnitConversionSystemGlobal),
-                typeof(global::CompressorData.Model.UnitConversion.ConversionSystemAttribute));
-            global::CompressorData.Model.UnitConversion.ConversionSystemAttribute system = (global::CompressorData.Model.UnitConversion.ConversionSystemAttribute)attribute;
+            ConversionSystemAttribute system = (ConversionSystemAttribute)Attribute.GetCustomAttribute(
+                typeof(UnitConversionSystemGlobal), typeof(ConversionSystemAttribute));
             Console.WriteLine("{0} (abstract: {1}): {2}", system.Name, system.Abstract, system.Description);
         }
     }
